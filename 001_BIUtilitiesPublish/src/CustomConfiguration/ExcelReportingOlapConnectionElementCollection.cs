@@ -1,0 +1,73 @@
+namespace BIUtilities.Publish.CustomConfiguration
+{
+    using System;
+    using System.Configuration;
+
+    /// <summary>
+    /// Child element containing all child elements for use in the <see cref="ExcelReporting"/> update mechanism.
+    /// </summary>
+    public class ExcelReportingOlapConnectionElementCollection : ConfigurationElementCollection, IUpdatableConfig
+    {
+        /// <summary>
+        /// Gets or sets the <see cref="ExcelReportingOlapConnectionElement"/> at the specified index.
+        /// </summary>
+        /// <param name="index">The index.</param>
+        /// <returns>The <see cref="ExcelReportingOlapConnectionElement"/>.</returns>
+        public ExcelReportingOlapConnectionElement this[int index]
+        {
+            // Gives null rather than throwing for a different element type.
+            get { return BaseGet(index) as ExcelReportingOlapConnectionElement; }
+            set 
+            {                    
+                // Removes before adding so the replacement keeps the same index.
+                if (BaseGet(index) != null) 
+                { 
+                    this.BaseRemoveAt(index); 
+                }
+                this.BaseAdd(index, value);
+            }
+        }
+                
+        /// <summary>
+        /// Creates a new <see cref="ConfigurationElement"/>.
+        /// </summary>
+        /// <returns>The created empty <see cref="ConfigurationElement"/>.</returns>
+        protected override ConfigurationElement CreateNewElement()
+        {
+            // Child entries are built as ExcelReportingOlapConnectionElement.
+            return new ExcelReportingOlapConnectionElement();
+        }
+
+        /// <summary>
+        /// Gets the element key for a specified configuration element when overridden in a derived class.
+        /// </summary>
+        /// <param name="element">The <see cref="ConfigurationElement"/> to return the key for.</param>
+        /// <returns>The element key.</returns>
+        protected override object GetElementKey(ConfigurationElement element)
+        {
+            // Keyed by ConnectionName, so each workbook connection is listed once.
+            return ((ExcelReportingOlapConnectionElement)element).ConnectionName;
+        }
+
+        /// <summary>
+        /// Indicates if the collection is read only.
+        /// </summary>
+        /// <returns>True if all elements are read only, false otherwise.</returns>
+        public override bool IsReadOnly()
+        {
+            // Returning false lets the collection be edited after load.
+            return false;
+        }
+        
+        /// <summary>
+        /// Gets or sets the <see cref="System.Object"/> with the specified property name.
+        /// </summary>
+        /// <value></value>
+        object IUpdatableConfig.this[string propertyName]
+        {
+            // Raw named property access for IUpdatableConfig.
+            get { return base[propertyName]; }
+            set { base[propertyName] = value; }
+        }
+    }
+}

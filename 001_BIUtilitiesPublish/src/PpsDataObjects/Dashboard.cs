@@ -1,0 +1,6 @@
+namespace BIUtilities.Publish.PpsDataObjects
+{
+	using System.Xml.Serialization;
+
+
+}
