@@ -1,11 +1,5 @@
 namespace BIUtilities.Publish.PpsMonitoringWebService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PmServiceSoap", Namespace="http://www.microsoft.com/performancepoint/scorecards")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConfiguredView[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Element))]
     public partial class PmService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetMdx", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -499,6 +493,24 @@ namespace BIUtilities.Publish.PpsMonitoringWebService {
         /// <remarks/>
         public void QueryRelatedMemberFromDataSourceAsync(DataSource dataSource, string memberUniqueName, MemberRelationship relationship) {
             this.QueryRelatedMemberFromDataSourceAsync(dataSource, memberUniqueName, relationship, null);
+        }
+
+        /// <remarks/>
+        public void QueryRelatedMemberFromDataSourceAsync(DataSource dataSource, string memberUniqueName, MemberRelationship relationship, object userState) {
+            if ((this.QueryRelatedMemberFromDataSourceOperationCompleted == null)) {
+                this.QueryRelatedMemberFromDataSourceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnQueryRelatedMemberFromDataSourceOperationCompleted);
+            }
+            this.InvokeAsync("QueryRelatedMemberFromDataSource", new object[] {
+                        dataSource,
+                        memberUniqueName,
+                        relationship}, this.QueryRelatedMemberFromDataSourceOperationCompleted, userState);
+        }
+
+        private void OnQueryRelatedMemberFromDataSourceOperationCompleted(object arg) {
+            if ((this.QueryRelatedMemberFromDataSourceCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QueryRelatedMemberFromDataSourceCompleted(this, new QueryRelatedMemberFromDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -352,6 +352,224 @@ namespace BIUtilities.Publish.PpsMonitoringWebService {
         
         /// <remarks/>
         public event TrimAnnotationByOwnerCompletedEventHandler TrimAnnotationByOwnerCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetDataSources", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataSource[] GetDataSources() {
+            object[] results = this.Invoke("GetDataSources", new object[0]);
+            return ((DataSource[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetDataSourcesAsync() {
+            this.GetDataSourcesAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetDataSourcesAsync(object userState) {
+            if ((this.GetDataSourcesOperationCompleted == null)) {
+                this.GetDataSourcesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataSourcesOperationCompleted);
+            }
+            this.InvokeAsync("GetDataSources", new object[0], this.GetDataSourcesOperationCompleted, userState);
+        }
+        
+        private void OnGetDataSourcesOperationCompleted(object arg) {
+            if ((this.GetDataSourcesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDataSourcesCompleted(this, new GetDataSourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/CreateKpi", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateKpi(Kpi kpi) {
+            this.Invoke("CreateKpi", new object[] {
+                        kpi});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetKpis", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Kpi[] GetKpis() {
+            object[] results = this.Invoke("GetKpis", new object[0]);
+            return ((Kpi[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetKpisAsync() {
+            this.GetKpisAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetKpisAsync(object userState) {
+            if ((this.GetKpisOperationCompleted == null)) {
+                this.GetKpisOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetKpisOperationCompleted);
+            }
+            this.InvokeAsync("GetKpis", new object[0], this.GetKpisOperationCompleted, userState);
+        }
+        
+        private void OnGetKpisOperationCompleted(object arg) {
+            if ((this.GetKpisCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetKpisCompleted(this, new GetKpisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/CreateScorecard", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateScorecard(Scorecard scorecard) {
+            this.Invoke("CreateScorecard", new object[] {
+                        scorecard});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetScorecards", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Scorecard[] GetScorecards() {
+            object[] results = this.Invoke("GetScorecards", new object[0]);
+            return ((Scorecard[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetScorecardsAsync() {
+            this.GetScorecardsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetScorecardsAsync(object userState) {
+            if ((this.GetScorecardsOperationCompleted == null)) {
+                this.GetScorecardsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetScorecardsOperationCompleted);
+            }
+            this.InvokeAsync("GetScorecards", new object[0], this.GetScorecardsOperationCompleted, userState);
+        }
+        
+        private void OnGetScorecardsOperationCompleted(object arg) {
+            if ((this.GetScorecardsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetScorecardsCompleted(this, new GetScorecardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/CreateIndicator", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateIndicator(Indicator indicator) {
+            this.Invoke("CreateIndicator", new object[] {
+                        indicator});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetIndicators", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Indicator[] GetIndicators() {
+            object[] results = this.Invoke("GetIndicators", new object[0]);
+            return ((Indicator[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetIndicatorsAsync() {
+            this.GetIndicatorsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetIndicatorsAsync(object userState) {
+            if ((this.GetIndicatorsOperationCompleted == null)) {
+                this.GetIndicatorsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetIndicatorsOperationCompleted);
+            }
+            this.InvokeAsync("GetIndicators", new object[0], this.GetIndicatorsOperationCompleted, userState);
+        }
+        
+        private void OnGetIndicatorsOperationCompleted(object arg) {
+            if ((this.GetIndicatorsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetIndicatorsCompleted(this, new GetIndicatorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/CreateReportView", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateReportView(ReportView reportView) {
+            this.Invoke("CreateReportView", new object[] {
+                        reportView});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetReportViews", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReportView[] GetReportViews() {
+            object[] results = this.Invoke("GetReportViews", new object[0]);
+            return ((ReportView[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetReportViewsAsync() {
+            this.GetReportViewsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetReportViewsAsync(object userState) {
+            if ((this.GetReportViewsOperationCompleted == null)) {
+                this.GetReportViewsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetReportViewsOperationCompleted);
+            }
+            this.InvokeAsync("GetReportViews", new object[0], this.GetReportViewsOperationCompleted, userState);
+        }
+        
+        private void OnGetReportViewsOperationCompleted(object arg) {
+            if ((this.GetReportViewsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetReportViewsCompleted(this, new GetReportViewsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetSidFromLogin", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetSidFromLogin(string login) {
+            object[] results = this.Invoke("GetSidFromLogin", new object[] {
+                        login});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/CreateDashboard", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CreateDashboard(Dashboard dashboard) {
+            this.Invoke("CreateDashboard", new object[] {
+                        dashboard});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.microsoft.com/performancepoint/scorecards/GetDashboards", RequestNamespace="http://www.microsoft.com/performancepoint/scorecards", ResponseNamespace="http://www.microsoft.com/performancepoint/scorecards", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Dashboard[] GetDashboards() {
+            object[] results = this.Invoke("GetDashboards", new object[0]);
+            return ((Dashboard[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetDashboardsAsync() {
+            this.GetDashboardsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetDashboardsAsync(object userState) {
+            if ((this.GetDashboardsOperationCompleted == null)) {
+                this.GetDashboardsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDashboardsOperationCompleted);
+            }
+            this.InvokeAsync("GetDashboards", new object[0], this.GetDashboardsOperationCompleted, userState);
+        }
+        
+        private void OnGetDashboardsOperationCompleted(object arg) {
+            if ((this.GetDashboardsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDashboardsCompleted(this, new GetDashboardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 
