@@ -189,8 +189,6 @@ namespace BIUtilities.Publish
                                 Trace.Unindent();
                             }
                         }
-                        // The parameter loop below sits outside this enabled check, so parameter
-                        // changes apply even when report site changes are disabled.
                         if (ppsCfg.ExcelReportChanges.IsEnabled)
                         {
                             foreach (PerformancePointExcelReportSitesElement dataChanges in ppsCfg.ExcelReportChanges.SiteChanges)
@@ -204,16 +202,16 @@ namespace BIUtilities.Publish
                                     Trace.Unindent();
                                 }
                             }
-                        }
 
-                        foreach (PerformancePointExcelReportParamElement dataChanges in ppsCfg.ExcelReportChanges.ParameterChanges)
-                        {
-                            if (dataChanges.IsEnabled)
+                            foreach (PerformancePointExcelReportParamElement dataChanges in ppsCfg.ExcelReportChanges.ParameterChanges)
                             {
-                                Trace.WriteLine("Updating Excel Parameters...");
-                                Trace.Indent();
-                                ppsUtil.UpdateExcelReportParameters(dataChanges.ParamName, dataChanges.NewParamValue);
-                                Trace.Unindent();
+                                if (dataChanges.IsEnabled)
+                                {
+                                    Trace.WriteLine("Updating Excel Parameters...");
+                                    Trace.Indent();
+                                    ppsUtil.UpdateExcelReportParameters(dataChanges.ParamName, dataChanges.NewParamValue);
+                                    Trace.Unindent();
+                                }
                             }
                         }
 

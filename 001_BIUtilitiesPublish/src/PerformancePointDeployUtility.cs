@@ -577,6 +577,7 @@ namespace BIUtilities.Publish
                             // found parm gor key, updated value
                             var parmValuVal = valuesNode.ChildNodes[index].ChildNodes[0];
                             parmValuVal.InnerText = newParamValue;
+                            report.CustomData = xmlDoc.OuterXml;
                         }
                     }
 
