@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Configuration;
-using System.Diagnostics;
 using System.IO;
 using BIUtilities.Publish.CustomConfiguration;
 using BIUtilities.ReportPublisher;

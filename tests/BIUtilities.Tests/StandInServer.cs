@@ -31,13 +31,7 @@ namespace BIUtilities.Tests
             BaseUrl = "http://127.0.0.1:" + port;
 
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIUtilities.StandInServer.exe");
-            bool onMono = Type.GetType("Mono.Runtime") != null;
-            ProcessStartInfo start = new ProcessStartInfo(onMono ? "mono" : exe);
-            start.Arguments = (onMono ? "\"" + exe + "\" " : "") + port + " \"" + DataFolder + "\"";
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            start.RedirectStandardInput = true;
-            _process = Process.Start(start);
+            _process = TestHost.StartProgram(exe, port + " \"" + DataFolder + "\"", DataFolder);
             string line;
             while ((line = _process.StandardOutput.ReadLine()) != null && line.IndexOf("listening", StringComparison.OrdinalIgnoreCase) < 0)
             {

@@ -50,18 +50,27 @@ namespace BIUtilities.Tests
             File.WriteAllText(exe + ".config", ConfigHead + deployments + ConfigTail);
             File.WriteAllText(Path.Combine(folder, "source.txt"), "source");
 
-            bool onMono = Type.GetType("Mono.Runtime") != null;
-            ProcessStartInfo start = new ProcessStartInfo(onMono ? "mono" : exe);
-            start.Arguments = (onMono ? "\"" + exe + "\" " : "") + string.Join(" ", args);
-            start.WorkingDirectory = folder;
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            using (Process process = Process.Start(start))
+            using (Process process = StartProgram(exe, string.Join(" ", args), folder))
             {
                 output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
                 return process.ExitCode;
             }
+        }
+
+        /// <summary>
+        /// Starts a program of the solution, under Mono where the tests run on it, reading its
+        /// standard output.
+        /// </summary>
+        public static Process StartProgram(string exe, string arguments, string workingDirectory)
+        {
+            bool onMono = Type.GetType("Mono.Runtime") != null;
+            ProcessStartInfo start = new ProcessStartInfo(onMono ? "mono" : exe);
+            start.Arguments = (onMono ? "\"" + exe + "\" " : "") + arguments;
+            start.WorkingDirectory = workingDirectory;
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            return Process.Start(start);
         }
 
         /// <summary>
