@@ -31,9 +31,9 @@ namespace BIUtilities.ReportPublisher
         }
 
         /// <summary>
-        /// Walks the element recursively: string properties get replaced in place, collection-typed
-        /// properties and collection entries are descended into. The element must implement
-        /// IUpdatableConfig or the cast throws.
+        /// Walks the element recursively: string properties get replaced in place, element-typed
+        /// properties (collections among them) and collection entries are descended into. The
+        /// element must implement IUpdatableConfig or the cast throws.
         /// </summary>
         public static void PerformSectionReplacements( ConfigurationElement cfgSection, CommandLineParams paramData )
         {
@@ -66,10 +66,8 @@ namespace BIUtilities.ReportPublisher
                     cfgData[propertyInfo.Name] = currentValue;
                     cfgSection.LockItem = false;
                 }
-                else if (propertyInfo.Type.IsSubclassOf(typeof(ConfigurationElementCollection)))
+                else if (propertyInfo.Type.IsSubclassOf(typeof(ConfigurationElement)))
                 {
-                    // Only properties whose type derives from ConfigurationElementCollection are
-                    // followed; plain nested elements are not visited.
                     ConfigurationElement childSection = cfgData[propertyInfo.Name] as ConfigurationElement;
                     if (childSection != null)
                         PerformSectionReplacements(childSection, paramData);

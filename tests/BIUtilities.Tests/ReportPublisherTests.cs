@@ -82,6 +82,11 @@ namespace BIUtilities.Tests
           <dataSources>
             <add sourceName='Sales Cube' fullyQualifiedServerName='[host].example' />
           </dataSources>
+          <webPages>
+            <urlReplacements>
+              <add findString='http://[host]/wiki/' replaceFoundString='http://wiki/' />
+            </urlReplacements>
+          </webPages>
         </performancePoint>
       </performancePointUpdates>
     </deployment>");
@@ -99,8 +104,9 @@ namespace BIUtilities.Tests
             Assert.Equal("http://server1/pas", pas.TargetWebservice);
             Assert.Equal("server1", pas.PasSources[0].NewServer);
             Assert.Equal("server1.example", deployment.PerformancePointSources[0].DataSourceChanges[0].FullyQualifiedServername);
+            Assert.Equal("http://server1/wiki/", deployment.PerformancePointSources[0].WebPageChanges.UrlReplacements[0].FindString);
             Assert.False(deployment.IsEnabled);
-            Assert.Equal(4, parameters.ReplacementCount["host"]);
+            Assert.Equal(5, parameters.ReplacementCount["host"]);
             Assert.Equal(1, parameters.ReplacementCount["on"]);
         }
     }
