@@ -16,8 +16,6 @@ namespace BIUtilities.ReportPublisher
 
                 // Write out a summary of the replacements
                 Trace.WriteLine("Parameter Replacement Statistics:");
-                // Trace.Indent is never undone here, so any later trace output stays indented one
-                // level.
                 Trace.Indent();
                 foreach (string key in paramData.ReplacementList.Keys)
                 {
@@ -27,6 +25,7 @@ namespace BIUtilities.ReportPublisher
                     string stat = string.Format("{0} = {1} (replaced {2} times)", key, paramData.ReplacementList[key], paramData.ReplacementCount[key]);
                     Trace.WriteLine(stat);
                 }
+                Trace.Unindent();
             }
         }
 
@@ -47,10 +46,7 @@ namespace BIUtilities.ReportPublisher
                     string currentValue = (string)cfgData[propertyInfo.Name];
                     foreach (string key in paramData.ReplacementList.Keys)
                     {
-                        // The test looks for the bare key, but only the bracketed form is
-                        // replaced, so a value holding the key without brackets still bumps the
-                        // count.
-                        if (currentValue.IndexOf(key) != -1)
+                        if (currentValue.IndexOf("[" + key + "]") != -1)
                         {
                             // Keys apply in dictionary order, so a replacement value that itself
                             // contains another bracketed key may or may not be expanded.

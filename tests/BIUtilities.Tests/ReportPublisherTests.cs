@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using BIUtilities.Publish.CustomConfiguration;
 using BIUtilities.ReportPublisher;
@@ -84,7 +85,7 @@ namespace BIUtilities.Tests
           </dataSources>
           <webPages>
             <urlReplacements>
-              <add findString='http://[host]/wiki/' replaceFoundString='http://wiki/' />
+              <add findString='http://[host]/wiki/' replaceFoundString='http://hostname/wiki/' />
             </urlReplacements>
           </webPages>
         </performancePoint>
@@ -98,6 +99,7 @@ namespace BIUtilities.Tests
             parameters.ReplacementCount.Add("on", 0);
 
             DeploymentElement deployment = settings.Deployments[0];
+            int indentLevel = Trace.IndentLevel;
             ParameterReplacement.UpdateConfigWithReplacements(deployment, parameters);
 
             PasElement pas = deployment.PasSources[0];
@@ -106,8 +108,10 @@ namespace BIUtilities.Tests
             Assert.Equal("server1.example", deployment.PerformancePointSources[0].DataSourceChanges[0].FullyQualifiedServername);
             Assert.Equal("http://server1/wiki/", deployment.PerformancePointSources[0].WebPageChanges.UrlReplacements[0].FindString);
             Assert.False(deployment.IsEnabled);
+            // 'hostname' holds the bare name and is not replaced, so it is not counted
             Assert.Equal(5, parameters.ReplacementCount["host"]);
             Assert.Equal(1, parameters.ReplacementCount["on"]);
+            Assert.Equal(indentLevel, Trace.IndentLevel);
         }
     }
 }
