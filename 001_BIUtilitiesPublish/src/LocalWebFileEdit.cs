@@ -25,10 +25,10 @@ namespace BIUtilities.Publish
             // A new GUID name keeps concurrent or repeated loads from colliding in the working
             // directory.
             _localFileTemp = Path.Combine(Environment.CurrentDirectory, Guid.NewGuid().ToString());
-            // The source extension is kept so file-type-aware readers open the copy; with no dot,
-            // the copy has no extension.
+            // The source extension is kept so file-type-aware readers open the copy; with no dot
+            // in the file name, the copy has no extension.
             int extensionIndex = _sourceFileUrl.LastIndexOf(".");
-            if (extensionIndex > -1)
+            if (extensionIndex > _sourceFileUrl.LastIndexOfAny(new char[] { '/', '\\' }))
             {
                 _localFileTemp += _sourceFileUrl.Substring(extensionIndex);
             }

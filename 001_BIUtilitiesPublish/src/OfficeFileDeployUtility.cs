@@ -24,8 +24,14 @@ namespace BIUtilities.Publish
 
                 PackageManager packMan = new PackageManager(LocalTempFile);
 
-                packMan.SetDataConnectionProperties(connectionName, newOdcLocation);
-                packMan.ClosePackage();
+                try
+                {
+                    packMan.SetDataConnectionProperties(connectionName, newOdcLocation);
+                }
+                finally
+                {
+                    packMan.ClosePackage();
+                }
             }
             else
             {

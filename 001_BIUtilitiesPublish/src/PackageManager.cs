@@ -32,8 +32,17 @@ namespace BIUtilities.Publish
             // Opens the file read-write and holds it until Dispose. Edits are written to the file
             // when the package closes.
             _package = Package.Open(fileName, FileMode.Open, FileAccess.ReadWrite);
-            // Throws at construction if the package has no officeDocument relationship.
-            _primaryDocumentPart = GetPrimaryDocumentPart();
+            // Throws at construction if the package has no officeDocument relationship, closing
+            // the package first.
+            try
+            {
+                _primaryDocumentPart = GetPrimaryDocumentPart();
+            }
+            catch
+            {
+                _package.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -70,9 +79,10 @@ namespace BIUtilities.Publish
                 Uri resolvedPartUri = PackUriHelper.ResolvePartUri(new Uri("/", UriKind.Relative), relationship.TargetUri);
 
                 // Needed to work on Proclarity Remote Databank servers (Windows Server 2008)
-                string relativeSourceUri = relationship.SourceUri.OriginalString;
-                // Takes the folder of the source part. For example, "/xl/workbook.xml" gives
-                // "/xl", and a resolved "/connections.xml" becomes "/xl/connections.xml".
+                string relativeSourceUri = relationship.TargetUri.OriginalString.StartsWith("/") ? String.Empty : relationship.SourceUri.OriginalString;
+                // Takes the folder of the source part for a relative target. For example,
+                // "/xl/workbook.xml" gives "/xl", and a resolved "/connections.xml" becomes
+                // "/xl/connections.xml"; an absolute target such as "/xl/connections.xml" is kept.
                 int last = relativeSourceUri.LastIndexOf("/");
                 if(last > -1) relativeSourceUri = relativeSourceUri.Substring(0, last);
                 Uri combinedUri = new Uri(relativeSourceUri + resolvedPartUri.OriginalString, UriKind.Relative);
@@ -115,7 +125,8 @@ namespace BIUtilities.Publish
                 XmlDocument xml = new XmlDocument();
                 // With no resolver, external DTDs and entities are not fetched while loading.
                 xml.XmlResolver = null;
-                xml.Load(part.GetStream());
+                using (Stream partStream = part.GetStream())
+                    xml.Load(partStream);
                 // Matches by local tag name in any namespace.
                 XmlNodeList nodeList = xml.GetElementsByTagName("connection");
                 foreach (XmlNode node in nodeList)
@@ -134,7 +145,8 @@ namespace BIUtilities.Publish
                                 // FileMode.Create truncates the part before the whole document is
                                 // rewritten. The break stops at the first updated connection in
                                 // this part only; other parts are still searched.
-                                xml.Save(part.GetStream(FileMode.Create, FileAccess.Write));
+                                using (Stream partStream = part.GetStream(FileMode.Create, FileAccess.Write))
+                                    xml.Save(partStream);
                                 break;
                             }
                         }

@@ -28,6 +28,7 @@ namespace BIUtilities.Publish
         private List<ReportView> _reportViewList = new List<ReportView>();
         private object _loadLock = new object();
         private int _loadCount = 0;
+        private Exception _loadError = null;
         
         public PerformancePointDeployUtility()
         {
@@ -111,9 +112,10 @@ namespace BIUtilities.Publish
         /// </summary>
         internal void LoadPpsMatchedItems()
         {
-            // The count is reset here so that a second load waits for its own six completions. The
-            // lists are not cleared, so loading again appends duplicates.
+            // The count and error are reset here so that a second load waits for its own six
+            // completions. The lists are not cleared, so loading again appends duplicates.
             _loadCount = 0;
+            _loadError = null;
             if (_sourceWebservice != null)
                 LoadPpsMatchItemsFromWebservice();
             else
@@ -152,7 +154,14 @@ namespace BIUtilities.Publish
 
         private void LoadPpsMatchItemsFromWebservice()
         {
-            // Load source webservice async
+            // Load source webservice async; a handler left from an earlier load is removed first,
+            // so each completion is counted once.
+            _sourceWebservice.GetDashboardsCompleted -= _sourceWebservice_GetDashboardsCompleted;
+            _sourceWebservice.GetScorecardsCompleted -= _sourceWebservice_GetScorecardsCompleted;
+            _sourceWebservice.GetKpisCompleted -= _sourceWebservice_GetKpisCompleted;
+            _sourceWebservice.GetReportViewsCompleted -= _sourceWebservice_GetReportViewsCompleted;
+            _sourceWebservice.GetDataSourcesCompleted -= _sourceWebservice_GetDataSourcesCompleted;
+            _sourceWebservice.GetIndicatorsCompleted -= _sourceWebservice_GetIndicatorsCompleted;
             _sourceWebservice.GetDashboardsCompleted += new GetDashboardsCompletedEventHandler(_sourceWebservice_GetDashboardsCompleted);
             _sourceWebservice.GetScorecardsCompleted +=new GetScorecardsCompletedEventHandler(_sourceWebservice_GetScorecardsCompleted);
             _sourceWebservice.GetKpisCompleted += new GetKpisCompletedEventHandler(_sourceWebservice_GetKpisCompleted);
@@ -176,88 +185,90 @@ namespace BIUtilities.Publish
 
             // wait until all datatypes are loaded
             while (_loadCount < 6) { System.Threading.Thread.Sleep(1000); }
+            if (_loadError != null)
+                throw _loadError;
         }
 
         private void _sourceWebservice_GetDashboardsCompleted(object sender, GetDashboardsCompletedEventArgs e)
         {
-            // The exception is raised on the completion thread, not in the caller waiting in
-            // LoadPpsMatchItemsFromWebservice. Every handler reuses the "Dashboards" message text.
-            if (e.Error != null)
-                throw new Exception("Error Loading Dashboards", e.Error);
-            if (!e.Cancelled)
+            // A failed or cancelled call is counted and kept for the caller waiting in
+            // LoadPpsMatchItemsFromWebservice to throw, as the completion thread has no caller.
+            if (e.Error != null || e.Cancelled)
+                _loadError = new Exception("Error Loading Dashboards", e.Error);
+            else
             {
                 FilterMatchedDashboards(e.Result);
-                // Completion handlers can run on different threads, so the shared counter is only
-                // incremented under the lock.
-                lock (_loadLock)
-                    _loadCount++;
                 Trace.WriteLine("Finished Loading Dashboards.");
             }
+            // Completion handlers can run on different threads, so the shared counter is only
+            // incremented under the lock.
+            lock (_loadLock)
+                _loadCount++;
         }
 
         private void _sourceWebservice_GetScorecardsCompleted(object sender, GetScorecardsCompletedEventArgs e)
         {
-            if (e.Error != null)
-                throw new Exception("Error Loading Dashboards", e.Error);
-            if (!e.Cancelled)
+            if (e.Error != null || e.Cancelled)
+                _loadError = new Exception("Error Loading Scorecards", e.Error);
+            else
             {
                 FilterMatchedScorecards(e.Result);
-                lock (_loadLock)
-                    _loadCount++;
                 Trace.WriteLine("Finished Loading Scorecards.");
             }
+            lock (_loadLock)
+                _loadCount++;
         }
 
         private void _sourceWebservice_GetKpisCompleted(object sender, GetKpisCompletedEventArgs e)
         {
-            if (e.Error != null)
-                throw new Exception("Error Loading Dashboards", e.Error);
-            if (!e.Cancelled)
+            if (e.Error != null || e.Cancelled)
+                _loadError = new Exception("Error Loading KPIs", e.Error);
+            else
             {
                 FilterMatchedKpis(e.Result);
-                lock (_loadLock)
-                    _loadCount++;
                 Trace.WriteLine("Finished Loading KPIs.");
             }
+            lock (_loadLock)
+                _loadCount++;
         }
 
         private void _sourceWebservice_GetReportViewsCompleted(object sender, GetReportViewsCompletedEventArgs e)
         {
-            if (e.Error != null)
-                throw new Exception("Error Loading Dashboards", e.Error);
-            if (!e.Cancelled)
+            if (e.Error != null || e.Cancelled)
+                _loadError = new Exception("Error Loading Report Views", e.Error);
+            else
             {
                 FilterMatchedReports(e.Result);
-                lock (_loadLock)
-                    _loadCount++;
                 Trace.WriteLine("Finished Loading Report Views.");
             }
+            lock (_loadLock)
+                _loadCount++;
         }
 
         private void _sourceWebservice_GetDataSourcesCompleted(object sender, GetDataSourcesCompletedEventArgs e)
         {
-            if (e.Error != null)
-                throw new Exception("Error Loading Dashboards", e.Error);
-            if (!e.Cancelled)
+            if (e.Error != null || e.Cancelled)
+                _loadError = new Exception("Error Loading Data Sources", e.Error);
+            else
             {
                 FilterMatchedDataSources(e.Result);
-                lock (_loadLock)
-                    _loadCount++;
                 Trace.WriteLine("Finished Loading Data Sources.");
             }
+            lock (_loadLock)
+                _loadCount++;
         }
 
         private void _sourceWebservice_GetIndicatorsCompleted(object sender, GetIndicatorsCompletedEventArgs e)
         {
-            if (e.Error != null)
-                throw new Exception("Error Loading Dashboards", e.Error);
-            if (!e.Cancelled)
+            if (e.Error != null || e.Cancelled)
+                _loadError = new Exception("Error Loading Indicators", e.Error);
+            else
             {
                 FilterMatchedIndicators(e.Result);
-                lock (_loadLock)
-                    _loadCount++;
                 Trace.WriteLine("Finished Loading Indicators.");
             }
+            lock (_loadLock)
+                _loadCount++;
         }
 
         private void FilterMatchedDashboards(Dashboard[] dashboardList)

@@ -14,7 +14,7 @@ namespace BIUtilities.Publish
         public string TargetSiteUrl
         {
             // Throws until TargetSiteUrl has been set.
-            get { return _targetWebservice.Url; }
+            get { return _targetWebservice.Url.Remove(_targetWebservice.Url.Length - "/_vti_bin/lists.asmx".Length); }
             set
             {
                 _targetWebservice = new Lists();

@@ -83,6 +83,16 @@ namespace BIUtilities.Tests
                 Assert.DoesNotContain(-1, order);
                 Assert.Equal(order.OrderBy(i => i), order);
             }
+            using (StandInServer server = new StandInServer())
+            {
+                string store = Path.Combine(server.DataFolder, "source", "pmstore.xml");
+                File.WriteAllText(store, File.ReadAllText(store).Replace("<Kpi>", @"<Kpi>
+    <Properties><BpmProperty xsi:type=""BpmPropertyInteger""><DisplayName>Weight</DisplayName><Value>n/a</Value></BpmProperty></Properties>"));
+
+                Exception error = Assert.Throws<Exception>(() => server.Deploy(Deployment("")));
+                Assert.Equal("Error Loading KPIs", error.Message);
+                Assert.Empty(Published(server));
+            }
         }
 
         [Fact]
@@ -133,7 +143,10 @@ namespace BIUtilities.Tests
             }
             using (StandInServer server = new StandInServer())
             {
-                server.Deploy(Deployment(@"<security><add credential='DOMAIN\alice' role='Reader' action='Include' /></security>"));
+                server.Deploy(Deployment(@"<security>
+            <add credential='DOMAIN\alice' action='Exclude' />
+            <add credential='DOMAIN\alice' role='Reader' action='Include' />
+          </security>"));
 
                 XElement member = Published(server, "Revenue").Element(Pps + "Memberships").Elements().Single();
                 Assert.Equal(@"DOMAIN\alice", member.Element(Pps + "Login").Value);

@@ -44,8 +44,9 @@ namespace BIUtilities.Publish.CustomConfiguration
         /// <returns>The element key.</returns>
         protected override object GetElementKey(ConfigurationElement element)
         {
-            // Keyed by Credential, so each credential appears once.
-            return ((PerformancePointSecurityElement)element).Credential;
+            // Keyed by Credential and Action, so a credential may appear once per action.
+            PerformancePointSecurityElement security = (PerformancePointSecurityElement)element;
+            return security.Credential + ";" + security.Action;
         }
         
         /// <summary>
