@@ -93,10 +93,10 @@ namespace BIUtilities.ReportPublisher
                                     string paramName = remainder.Substring(0, FirstEqualSign);
                                     string paramValue = remainder.Substring(FirstEqualSign + 1);
 
-                                    // Add throws ArgumentException if the same parameter name is
-                                    // given twice.
-                                    retParams.ReplacementList.Add(paramName, paramValue);
-                                    retParams.ReplacementCount.Add(paramName, 0);
+                                    // A later value for the same parameter name overrides an
+                                    // earlier one.
+                                    retParams.ReplacementList[paramName] = paramValue;
+                                    retParams.ReplacementCount[paramName] = 0;
                                 }
                                 break;
 
