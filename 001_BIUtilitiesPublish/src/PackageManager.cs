@@ -40,7 +40,7 @@ namespace BIUtilities.Publish
             }
             catch
             {
-                _package.Close();
+                Dispose();
                 throw;
             }
         }

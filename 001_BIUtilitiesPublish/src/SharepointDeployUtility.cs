@@ -9,16 +9,17 @@ namespace BIUtilities.Publish
     /// </summary>
     public class SharepointDeployUtility
     {
+        private const string LISTS_SERVICE_PATH = "/_vti_bin/lists.asmx";
         private Lists _targetWebservice = null;
 
         public string TargetSiteUrl
         {
             // Throws until TargetSiteUrl has been set.
-            get { return _targetWebservice.Url.Remove(_targetWebservice.Url.Length - "/_vti_bin/lists.asmx".Length); }
+            get { return _targetWebservice.Url.Remove(_targetWebservice.Url.Length - LISTS_SERVICE_PATH.Length); }
             set
             {
                 _targetWebservice = new Lists();
-                _targetWebservice.Url = value.TrimEnd('/')+ "/_vti_bin/lists.asmx"; 
+                _targetWebservice.Url = value.TrimEnd('/')+ LISTS_SERVICE_PATH; 
                 _targetWebservice.UseDefaultCredentials = true;
             }
         }
